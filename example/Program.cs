@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.Serialization;
 using PriviNex.RecordingClient.DataModel;
 using WebLab = PriviNex.WebLabClient.DataModel;
 
@@ -13,6 +15,15 @@ namespace PriviNex.DataModel.Example
 
             var info = new LABINFO { LabID = 7, LABNAME = "Ohm's law", LABTYPENAME = "电路", QualifiedTime = 45, UPUSER = "teacher" };
             Console.WriteLine("RecordingClient LABINFO: {0} {1} ({2}), at least {3} min, added by {4}", info.LabID, info.LABNAME, info.LABTYPENAME, info.QualifiedTime, info.UPUSER);
+
+            var serializer = new DataContractSerializer(typeof(LABINFO));
+            using (var stream = new MemoryStream())
+            {
+                serializer.WriteObject(stream, info);
+                stream.Position = 0;
+                var back = (LABINFO)serializer.ReadObject(stream);
+                Console.WriteLine("LABINFO read back from {0} serialized bytes: {1} {2} ({3}), at least {4} min, added by {5}", stream.Length, back.LabID, back.LABNAME, back.LABTYPENAME, back.QualifiedTime, back.UPUSER);
+            }
 
             var upload = new DMWebLab02011();
             upload.PropertyChanged += (sender, e) => Console.WriteLine("PropertyChanged: {0} = {1}", e.PropertyName, ((DMWebLab02011)sender).NAME);

@@ -1,5 +1,8 @@
+using System;
+
 namespace PriviNex.RecordingClient.DataModel
 {
+    [Serializable]
     public abstract class BaseEntity
     {
         /// <summary>
