@@ -14,7 +14,8 @@ namespace PriviNex.DataModel.Example
             Console.WriteLine("WebLabClient LABROOM: {0} {1} {2} by {3}, type {4} {5}", room.ROOMID, room.VERSION, room.FILEURL, room.UPUSR, room.RoomType, room.RoomTypeStr);
 
             var info = new LABINFO { LabID = 7, LABNAME = "Ohm's law", LABTYPENAME = "电路", QualifiedTime = 45, UPUSER = "teacher" };
-            Console.WriteLine("RecordingClient LABINFO: {0} {1} ({2}), at least {3} min, added by {4}", info.LabID, info.LABNAME, info.LABTYPENAME, info.QualifiedTime, info.UPUSER);
+            Func<LABINFO, string> describe = lab => string.Format("{0} {1} ({2}), at least {3} min, added by {4}", lab.LabID, lab.LABNAME, lab.LABTYPENAME, lab.QualifiedTime, lab.UPUSER);
+            Console.WriteLine("RecordingClient LABINFO: {0}", describe(info));
 
             var serializer = new DataContractSerializer(typeof(LABINFO));
             using (var stream = new MemoryStream())
@@ -22,7 +23,7 @@ namespace PriviNex.DataModel.Example
                 serializer.WriteObject(stream, info);
                 stream.Position = 0;
                 var back = (LABINFO)serializer.ReadObject(stream);
-                Console.WriteLine("LABINFO read back from {0} serialized bytes: {1} {2} ({3}), at least {4} min, added by {5}", stream.Length, back.LabID, back.LABNAME, back.LABTYPENAME, back.QualifiedTime, back.UPUSER);
+                Console.WriteLine("LABINFO read back from {0} serialized bytes: {1}", stream.Length, describe(back));
             }
 
             var upload = new DMWebLab02011();
